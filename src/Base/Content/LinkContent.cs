@@ -1,0 +1,22 @@
+using System;
+
+namespace Plugins.Models.Base.Content
+{
+    /// <summary>
+    /// Holds a single Link in Value. LinkSetContent is the variant that carries several.
+    /// </summary>
+    public class LinkContent
+    {
+        public object Type { get; set; }
+        public Link Value { get; set; }
+        public object Owner { get; set; }
+        public object ValueFormat { get; set; }
+        public object _Id { get; set; }
+        public object SourceApp { get; set; }
+        public object Deleted { get; set; }
+        public object SourceFile { get; set; }
+        public object UniqueId { get; set; }
+        public object IsValid { get; set; }
+    }
+
+}

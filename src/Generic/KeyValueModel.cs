@@ -1,0 +1,48 @@
+namespace Plugins.Models.Generic
+{
+    /// <summary>
+    /// 键-值对模型
+    /// </summary>
+    public class KeyValueModel
+    {
+        /// <summary>
+        //键
+        /// </summary>
+        public dynamic Key { get; set; }
+
+        /// <summary>
+        //值
+        /// </summary>
+        public dynamic Value { get; set; }
+
+        /// <summary>
+        /// 数据库ID
+        /// </summary>
+        public dynamic _Id { get; set; }
+
+        /// <summary>
+        /// 来源APP
+        /// </summary>
+        public dynamic SourceApp { get; set; }
+
+        /// <summary>
+        /// 是否删除
+        /// </summary>
+        public dynamic Deleted { get; set; }
+
+        /// <summary>
+        /// 源文件路径
+        /// </summary>
+        public dynamic SourceFile { get; set; }
+
+        /// <summary>
+        /// 唯一标识ID
+        /// </summary>
+        public dynamic UniqueId { get; set; }
+
+        /// <summary>
+        /// 是否是无效数据
+        /// </summary>
+        public dynamic IsValid { get; set; }
+    }
+}

@@ -1,0 +1,60 @@
+using Plugins.Models.Base;
+
+namespace Plugins.Models.IM
+{
+    /// <summary>
+    /// 评论
+    /// </summary>
+    public class Comment
+    {
+        /// <summary>
+        //评论人
+        /// </summary>
+        public User From { get; set; }
+
+        /// <summary>
+        //被评论人
+        /// </summary>
+        public User To { get; set; }
+
+        /// <summary>
+        //评论内容
+        /// </summary>
+        public dynamic Content { get; set; }
+
+        /// <summary>
+        //评论时间
+        /// </summary>
+        public dynamic CreateTime { get; set; }
+
+        /// <summary>
+        /// 数据库ID
+        /// </summary>
+        public dynamic _Id { get; set; }
+
+        /// <summary>
+        /// 来源APP
+        /// </summary>
+        public dynamic SourceApp { get; set; }
+
+        /// <summary>
+        /// 是否删除
+        /// </summary>
+        public dynamic Deleted { get; set; }
+
+        /// <summary>
+        /// 源文件路径
+        /// </summary>
+        public dynamic SourceFile { get; set; }
+
+        /// <summary>
+        /// 唯一标识ID
+        /// </summary>
+        public dynamic UniqueId { get; set; }
+
+        /// <summary>
+        /// 是否是无效数据
+        /// </summary>
+        public dynamic IsValid { get; set; }
+    }
+}

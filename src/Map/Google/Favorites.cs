@@ -1,0 +1,50 @@
+using Plugins.Models.Base;
+
+namespace Plugins.Models.Map.Google
+{
+    /// <summary>
+    /// 收藏地
+    /// </summary>
+    public class Favorites
+    {
+        /// <summary>
+        ///收藏地信息
+        /// </summary>
+        public Location Location { get; set; }
+
+        /// <summary>
+        //加入收藏地的时间
+        /// </summary>
+        public dynamic CreateTime { get; set; }
+
+        /// <summary>
+        /// 数据库ID
+        /// </summary>
+        public dynamic _Id { get; set; }
+
+        /// <summary>
+        /// 来源APP
+        /// </summary>
+        public dynamic SourceApp { get; set; }
+
+        /// <summary>
+        /// 是否删除
+        /// </summary>
+        public dynamic Deleted { get; set; }
+
+        /// <summary>
+        /// 源文件路径
+        /// </summary>
+        public dynamic SourceFile { get; set; }
+
+        /// <summary>
+        /// 唯一标识ID
+        /// </summary>
+        public dynamic UniqueId { get; set; }
+
+        /// <summary>
+        /// 是否是无效数据
+        /// </summary>
+        public dynamic IsValid { get; set; }
+    }
+}
