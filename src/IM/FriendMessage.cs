@@ -3,7 +3,7 @@ using Plugins.Models.Base;
 namespace Plugins.Models.IM
 {
     /// <summary>
-    /// OwnerChatName here hides the base one; code reading through Message sees a separate value.
+    /// One-to-one chat message; Friend is the other party.
     /// </summary>
     public class FriendMessage: Message
     {
@@ -11,10 +11,5 @@ namespace Plugins.Models.IM
         //对方帐户
         /// </summary>
         public virtual Friend Friend { get; set; }
-
-        /// <summary>
-        /// 消息所在的会话
-        /// </summary>
-        public new dynamic OwnerChatName { get; set; }
     }
 }

@@ -67,6 +67,14 @@ namespace Plugins.Models.Tests
         }
 
         [Fact]
+        public void FriendMessageChatNameReadsTheSameThroughMessage()
+        {
+            Message message = new FriendMessage { OwnerChatName = "张伟" };
+
+            Assert.Equal("张伟", (string)message.OwnerChatName);
+        }
+
+        [Fact]
         public void PhoneMessagesMailAndContactsKeepTheirPartiesAndAttachments()
         {
             var phone = new UserAccount { PhoneNumber = "13800000000" };
